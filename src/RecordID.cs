@@ -55,7 +55,7 @@ public static class RecordID
 
 	public const string MissionStar = "MissionStar_";
 
-	public const string PetMangent = "PetMagnet";
+	public const string PetMagnet = "PetMagnet";
 
 	public const string PetArmor = "Armor";
 
